@@ -19,6 +19,7 @@ public static class Program
         (butt._1, butt._Buts_Pan, butt._Stories_Pan) = (panels[0], panels[3], panels[4]);
         var js = new GameObject("JSUseExample");
         js.AddComponent<JSUseExample>();
+        js.AddComponent<PlayService>();
         app.Start();
         foreach (var button in args)
         {

@@ -13,6 +13,8 @@ public class Tests
     [InlineData("AppMangr.Quit", "Quit\n" + Menu)]
     [InlineData("BackSys.Credits_ BackSys.Credits_Off", "First Second Buttons Info\nFirst Buttons Info\n")]
     [InlineData("Back_Butt.Ten_On", "First Second Stories Info\n")]
+    [InlineData("Connect", "Player Connected Event received\n" + Menu)]
+    [InlineData("JSUseExample.PlayerDisconected", "Player Disconected Event received\n" + Menu)]
     public void Job(string buttons, string printed)
     {
         var output = new StringWriter();
