@@ -19,15 +19,11 @@ public class AppMangr : MonoBehaviour
         // Shows the first panel and hides the second, whatever state they were left in before.
         _1.SetActive(true);
         _2.SetActive(false);
-        var index = 0;
         // FindGameObjectsWithTag skips inactive objects, so an info panel already hidden is left
         // alone and an empty array leaves the loop unrun.
-        var array = GameObject.FindGameObjectsWithTag("Infos");
-        var count = array.Length;
-        while (index < count)
+        foreach (var info in GameObject.FindGameObjectsWithTag("Infos"))
         {
-            array[index].active = false;
-            index++;
+            info.active = false;
         }
     }
 
